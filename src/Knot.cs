@@ -1,0 +1,66 @@
+using System.Drawing;
+using System.Text;
+
+namespace XStitchStudio.Domain.Objects
+{
+    public class Knot
+    {
+        #region Properties (3) 
+
+        public Point Position
+        {
+            get { return _position; }
+            set { _position = value; }
+        }
+
+        public Thread Thread
+        {
+            get { return _thread; }
+            set { _thread = value; }
+        }
+
+        public bool IsBead
+        {
+            get { return _thread is Bead; }
+        }
+
+        #endregion Properties 
+
+        #region Constructors (1) 
+
+        public Knot(Point pPosition, Thread pThread)
+        {
+            _position = pPosition;
+            _thread = pThread;
+        }
+
+        #endregion Constructors 
+
+        #region Public Methods (2) 
+
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+
+            sb.Append("Knot=[").Append("Position=[").Append(_position).Append("], ")
+                .Append("Thread=[").Append(_thread.ThreadNo).Append("], ")
+                .Append("IsBead=[").Append(IsBead).Append("]]");
+
+            return sb.ToString();
+        }
+
+        public string ToSaveString()
+        {
+            return _position.X + "," + _position.Y + "," + _thread.ThreadId + "," + IsBead;
+        }
+
+        #endregion Public Methods 
+
+        #region Fields (2) 
+
+        private Point _position;
+        private Thread _thread;
+
+        #endregion Fields 
+    }
+}

@@ -92,9 +92,7 @@ namespace XStitchStudio.Domain.Objects
 
         public void Add(BlockStitch pBlockstitch)
         {
-            BlockStitch x = BlockStitchBuilder.ABlockStitch().StartingWith(pBlockstitch).Build();
-
-            _blockStitches.Add(x);
+            _blockStitches.Add(BlockStitchBuilder.ABlockStitch().StartingWith(pBlockstitch).Build());
         }
 
 
@@ -106,9 +104,7 @@ namespace XStitchStudio.Domain.Objects
 
         public void Add(BackStitch pBackstitch)
         {
-            BackStitch x2 = BackstitchBuilder.ABackStitch().StartingWith(pBackstitch).Build();
-
-            _backStitches.Add(x2);
+            _backStitches.Add(BackstitchBuilder.ABackStitch().StartingWith(pBackstitch).Build());
         }
 
 
@@ -121,9 +117,7 @@ namespace XStitchStudio.Domain.Objects
 
         public void Add(Knot pKnot)
         {
-            Knot x3 = KnotBuilder.AKnot().StartingWith(pKnot).Build();
-
-            _knots.Add(x3);
+            _knots.Add(KnotBuilder.AKnot().StartingWith(pKnot).Build());
         }
 
 
